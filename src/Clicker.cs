@@ -42,9 +42,7 @@ public class Clicker : MonoBehaviour
             }
         }
 
-        // Checked every frame even after a loss, so reaching fifty taps later still shows the win
-        // screen.
-        if (piso >= 50)
+        if (timerStarted && piso >= 50)
         {
             endscreen_win.SetActive(true);
             timerStarted = false;
@@ -53,7 +51,7 @@ public class Clicker : MonoBehaviour
 
     public void AddMoney()
     {
-        if (!timerStarted)
+        if (!timerStarted && piso == 0)
         {
             timerStarted = true;
         }

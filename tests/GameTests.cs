@@ -18,6 +18,9 @@ public class GameTests
         Assert.Equal(0.8f, clicker.bar.fillAmount);
         Frame(4);
         Frame(0);
+        for (var tap = 2; tap < 50; tap++)
+            clicker.AddMoney();
+        Frame(0);
         Assert.Equal((true, false), (clicker.endscreen_lose.active, clicker.endscreen_win.active));
     }
 
